@@ -1,0 +1,20 @@
+namespace CloudDAL.Adapter54.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: CallHistory. </summary>
+	public class CallHistoryRelations : SD.LLBLGen.Pro.ORMSupportClasses.RelationFactory
+	{
+	}
+}
+namespace CloudDAL.Adapter54.RelationClasses
+{
+	/// <summary>Static class which is used for providing relationship instances which are re-usable internally for code generation.</summary>
+	internal static class StaticCallHistoryRelations
+	{
+		/// <summary>
+		/// Empty static constructor: CallHistory has no relations, so this class holds nothing.
+		/// </summary>
+		static StaticCallHistoryRelations()
+		{
+		}
+	}
+}

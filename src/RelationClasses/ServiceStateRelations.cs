@@ -1,0 +1,10 @@
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace CloudDAL.Adapter54.RelationClasses
+{
+	/// <summary>Implements the relations factory for the entity: ServiceState. </summary>
+	public class ServiceStateRelations: RelationFactory
+	{
+
+	}
+}
