@@ -33,14 +33,14 @@ namespace CloudDAL.Adapter54.EntityClasses
 
 		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
-		public CallCenterQueueEntity(IEntityFields2 fields):base(fields)
+		public CallCenterQueueEntity(IEntityFields2 fields):base()
 		{
 			InitClassEmpty(null, fields);
 		}
 
 		/// <summary> CTor</summary>
 		/// <param name="validator">The custom validator object for this CallCenterQueueEntity</param>
-		public CallCenterQueueEntity(IValidator validator):base(validator)
+		public CallCenterQueueEntity(IValidator validator):base()
 		{
 			InitClassEmpty(validator, null);
 		}
@@ -54,7 +54,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 		/// <summary> CTor</summary>
 		/// <param name="callCenterQueueId">PK value for CallCenterQueue which data should be fetched into this CallCenterQueue object</param>
 		/// <param name="validator">The custom validator object for this CallCenterQueueEntity</param>
-		public CallCenterQueueEntity(System.Int32 callCenterQueueId, IValidator validator):base(validator)
+		public CallCenterQueueEntity(System.Int32 callCenterQueueId, IValidator validator):base()
 		{
 			InitClassEmpty(validator, null);
 			// The key is set only after InitClassEmpty has built the fields, so the write lands in

@@ -33,14 +33,14 @@ namespace CloudDAL.Adapter54.EntityClasses
 
 		/// <summary> CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
-		public CallCenterTierEntity(IEntityFields2 fields):base(fields)
+		public CallCenterTierEntity(IEntityFields2 fields):base()
 		{
 			InitClassEmpty(null, fields);
 		}
 
 		/// <summary> CTor</summary>
 		/// <param name="validator">The custom validator object for this CallCenterTierEntity</param>
-		public CallCenterTierEntity(IValidator validator):base(validator)
+		public CallCenterTierEntity(IValidator validator):base()
 		{
 			InitClassEmpty(validator, null);
 		}
@@ -54,7 +54,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 		/// <summary> CTor</summary>
 		/// <param name="callCenterTierId">PK value for CallCenterTier which data should be fetched into this CallCenterTier object</param>
 		/// <param name="validator">The custom validator object for this CallCenterTierEntity</param>
-		public CallCenterTierEntity(System.Int32 callCenterTierId, IValidator validator):base(validator)
+		public CallCenterTierEntity(System.Int32 callCenterTierId, IValidator validator):base()
 		{
 			InitClassEmpty(validator, null);
 			// This sets only the key in memory and fetches no data. Saving the entity afterwards

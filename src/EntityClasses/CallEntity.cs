@@ -33,7 +33,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		/// <remarks>Only use this constructor if you have to set the fields to a specific higher hierarchy type in an inheritance structure</remarks>
-		public CallEntity(IEntityFields2 fields):base(fields)
+		public CallEntity(IEntityFields2 fields):base()
 		{
 			// The fields passed in are used as they are; a fresh set is built only when this
 			// argument is null.

@@ -33,7 +33,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		/// <remarks>Only use this constructor if you have to set the fields to a specific higher hierarchy type in an inheritance structure</remarks>
-		public CallHistoryEntity(IEntityFields2 fields):base(fields)
+		public CallHistoryEntity(IEntityFields2 fields):base()
 		{
 			// The supplied fields are used directly; only a null argument leads to a new set from
 			// CreateFields.

@@ -32,7 +32,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		/// <remarks>Only use this constructor if you have to set the fields to a specific higher hierarchy type in an inheritance structure</remarks>
-		public CallLogEntity(IEntityFields2 fields):base(fields)
+		public CallLogEntity(IEntityFields2 fields):base()
 		{
 			// The supplied fields are used as is; only null triggers CreateFields.
 			InitClassEmpty(null, fields);

@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using CloudDAL.Adapter54.FactoryClasses;
 using CloudDAL.Adapter54.RelationClasses;
+using Adapter54EntityType = CloudDAL.Adapter54.EntityType;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace CloudDAL.Adapter54.EntityClasses

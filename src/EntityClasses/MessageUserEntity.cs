@@ -51,7 +51,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 				// MessageAccount is the many-to-one side: the listed MessageAccountId field is the
 				// foreign key that is synced when the account is assigned, and "MessageUsers"
 				// names the collection on the account that is kept in step.
-				AddNavigatorMetaData<MessageUserEntity, MessageAccountEntity>("MessageAccount", "MessageUsers", (a, b) => a._messageAccount = b, a => a._messageAccount, (a, b) => a.MessageAccount = b, CloudDAL.Adapter54.RelationClasses.StaticMessageUserRelations.MessageAccountEntityUsingMessageAccountIdStatic, () => new CloudDAL.Adapter54.RelationClasses.MessageUserRelations().MessageAccountEntityUsingMessageAccountId, null, new int[] { (int)CloudDAL.Adapter54.HelperClasses.MessageUserFieldIndex.MessageAccountId }, null, true, (int)CloudDAL.Adapter54.EntityType.MessageAccountEntity);
+				AddNavigatorMetaData<MessageUserEntity, MessageAccountEntity>("MessageAccount", "MessageUsers", (a, b) => a._messageAccount = b, a => a._messageAccount, (a, b) => a.MessageAccount = b, CloudDAL.Adapter54.RelationClasses.StaticMessageUserRelations.MessageAccountEntityUsingMessageAccountIdStatic, () => new CloudDAL.Adapter54.RelationClasses.MessageUserRelations().MessageAccountEntityUsingMessageAccountId, null, new int[] { (int)CloudDAL.Adapter54.MessageUserFieldIndex.MessageAccountId }, null, true, (int)CloudDAL.Adapter54.EntityType.MessageAccountEntity);
 			}
 		}
 

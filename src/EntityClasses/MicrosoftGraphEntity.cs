@@ -37,7 +37,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 				// Many-to-one link to the customer through the CustomerId foreign key.
 				// "MicrosoftGraph" names the member on CustomerEntity kept in step when this side
 				// changes.
-				AddNavigatorMetaData<MicrosoftGraphEntity, CustomerEntity>("Customer", "MicrosoftGraph", (a, b) => a._customer = b, a => a._customer, (a, b) => a.Customer = b, CloudDAL.Adapter54.RelationClasses.StaticMicrosoftGraphRelations.CustomerEntityUsingCustomerIdStatic, () => new CloudDAL.Adapter54.RelationClasses.MicrosoftGraphRelations().CustomerEntityUsingCustomerId, null, new int[] { (int)CloudDAL.Adapter54.HelperClasses.MicrosoftGraphFieldIndex.CustomerId }, null, false, (int)CloudDAL.Adapter54.EntityType.CustomerEntity);
+				AddNavigatorMetaData<MicrosoftGraphEntity, CustomerEntity>("Customer", "MicrosoftGraph", (a, b) => a._customer = b, a => a._customer, (a, b) => a.Customer = b, CloudDAL.Adapter54.RelationClasses.StaticMicrosoftGraphRelations.CustomerEntityUsingCustomerIdStatic, () => new CloudDAL.Adapter54.RelationClasses.MicrosoftGraphRelations().CustomerEntityUsingCustomerId, null, new int[] { (int)CloudDAL.Adapter54.MicrosoftGraphFieldIndex.CustomerId }, null, false, (int)CloudDAL.Adapter54.EntityType.CustomerEntity);
 			}
 		}
 

@@ -37,7 +37,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 				// Many-to-one link to the customer through CustomerId. The reverse member name is
 				// blank, so no member on CustomerEntity is paired with this navigator or updated
 				// when it changes.
-				AddNavigatorMetaData<OutboundRuleEntity, CustomerEntity>("Customer", "", (a, b) => a._customer = b, a => a._customer, (a, b) => a.Customer = b, CloudDAL.Adapter54.RelationClasses.StaticOutboundRuleRelations.CustomerEntityUsingCustomerIdStatic, () => new CloudDAL.Adapter54.RelationClasses.OutboundRuleRelations().CustomerEntityUsingCustomerId, null, new int[] { (int)CloudDAL.Adapter54.HelperClasses.OutboundRuleFieldIndex.CustomerId }, null, true, (int)CloudDAL.Adapter54.EntityType.CustomerEntity);
+				AddNavigatorMetaData<OutboundRuleEntity, CustomerEntity>("Customer", "", (a, b) => a._customer = b, a => a._customer, (a, b) => a.Customer = b, CloudDAL.Adapter54.RelationClasses.StaticOutboundRuleRelations.CustomerEntityUsingCustomerIdStatic, () => new CloudDAL.Adapter54.RelationClasses.OutboundRuleRelations().CustomerEntityUsingCustomerId, null, new int[] { (int)CloudDAL.Adapter54.OutboundRuleFieldIndex.CustomerId }, null, true, (int)CloudDAL.Adapter54.EntityType.CustomerEntity);
 			}
 		}
 

@@ -29,7 +29,7 @@ namespace CloudDAL.Adapter54.FactoryClasses
 			// Resolves against the factories registered at startup, so the same factory instance
 			// is returned on every call for a given type, and null for a type that was not
 			// registered.
-			return (IEntityFactory2)base.GetFactoryImpl(typeOfEntity);
+			return (IEntityFactory2)GetFactoryImpl(typeOfEntity);
 		}
 
 		/// <summary>

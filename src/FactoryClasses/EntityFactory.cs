@@ -2,6 +2,996 @@ using System;
 
 namespace CloudDAL.Adapter54.FactoryClasses
 {
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.AddressbookGroupEntity objects.</summary>
+	[Serializable()]
+	public class AddressbookGroupEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.AddressbookGroupEntity>
+	{
+		/// <summary>CTor</summary>
+		public AddressbookGroupEntityFactory() : base("AddressbookGroupEntity", CloudDAL.Adapter54.EntityType.AddressbookGroupEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty AddressbookGroupEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty AddressbookGroupEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.AddressbookGroupEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.AgreementEntity objects.</summary>
+	[Serializable()]
+	public class AgreementEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.AgreementEntity>
+	{
+		/// <summary>CTor</summary>
+		public AgreementEntityFactory() : base("AgreementEntity", CloudDAL.Adapter54.EntityType.AgreementEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty AgreementEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty AgreementEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.AgreementEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.AgreementPeriodEntity objects.</summary>
+	[Serializable()]
+	public class AgreementPeriodEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.AgreementPeriodEntity>
+	{
+		/// <summary>CTor</summary>
+		public AgreementPeriodEntityFactory() : base("AgreementPeriodEntity", CloudDAL.Adapter54.EntityType.AgreementPeriodEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty AgreementPeriodEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty AgreementPeriodEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.AgreementPeriodEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.AgreementProductEntity objects.</summary>
+	[Serializable()]
+	public class AgreementProductEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.AgreementProductEntity>
+	{
+		/// <summary>CTor</summary>
+		public AgreementProductEntityFactory() : base("AgreementProductEntity", CloudDAL.Adapter54.EntityType.AgreementProductEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty AgreementProductEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty AgreementProductEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.AgreementProductEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.AnrEntity objects.</summary>
+	[Serializable()]
+	public class AnrEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.AnrEntity>
+	{
+		/// <summary>CTor</summary>
+		public AnrEntityFactory() : base("AnrEntity", CloudDAL.Adapter54.EntityType.AnrEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty AnrEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty AnrEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.AnrEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.AuditInfoEntity objects.</summary>
+	[Serializable()]
+	public class AuditInfoEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.AuditInfoEntity>
+	{
+		/// <summary>CTor</summary>
+		public AuditInfoEntityFactory() : base("AuditInfoEntity", CloudDAL.Adapter54.EntityType.AuditInfoEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty AuditInfoEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty AuditInfoEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.AuditInfoEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BillingCallEntity objects.</summary>
+	[Serializable()]
+	public class BillingCallEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BillingCallEntity>
+	{
+		/// <summary>CTor</summary>
+		public BillingCallEntityFactory() : base("BillingCallEntity", CloudDAL.Adapter54.EntityType.BillingCallEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BillingCallEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BillingCallEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BillingCallEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BillingCostRoamingEntity objects.</summary>
+	[Serializable()]
+	public class BillingCostRoamingEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BillingCostRoamingEntity>
+	{
+		/// <summary>CTor</summary>
+		public BillingCostRoamingEntityFactory() : base("BillingCostRoamingEntity", CloudDAL.Adapter54.EntityType.BillingCostRoamingEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BillingCostRoamingEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BillingCostRoamingEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BillingCostRoamingEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BillingDataEntity objects.</summary>
+	[Serializable()]
+	public class BillingDataEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BillingDataEntity>
+	{
+		/// <summary>CTor</summary>
+		public BillingDataEntityFactory() : base("BillingDataEntity", CloudDAL.Adapter54.EntityType.BillingDataEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BillingDataEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BillingDataEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BillingDataEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BillingInfoEntity objects.</summary>
+	[Serializable()]
+	public class BillingInfoEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BillingInfoEntity>
+	{
+		/// <summary>CTor</summary>
+		public BillingInfoEntityFactory() : base("BillingInfoEntity", CloudDAL.Adapter54.EntityType.BillingInfoEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BillingInfoEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BillingInfoEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BillingInfoEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BillingOfflEntity objects.</summary>
+	[Serializable()]
+	public class BillingOfflEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BillingOfflEntity>
+	{
+		/// <summary>CTor</summary>
+		public BillingOfflEntityFactory() : base("BillingOfflEntity", CloudDAL.Adapter54.EntityType.BillingOfflEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BillingOfflEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BillingOfflEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BillingOfflEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BillingPricelistEntity objects.</summary>
+	[Serializable()]
+	public class BillingPricelistEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BillingPricelistEntity>
+	{
+		/// <summary>CTor</summary>
+		public BillingPricelistEntityFactory() : base("BillingPricelistEntity", CloudDAL.Adapter54.EntityType.BillingPricelistEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BillingPricelistEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BillingPricelistEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BillingPricelistEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BillingPriceListDestinationEntity objects.</summary>
+	[Serializable()]
+	public class BillingPriceListDestinationEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BillingPriceListDestinationEntity>
+	{
+		/// <summary>CTor</summary>
+		public BillingPriceListDestinationEntityFactory() : base("BillingPriceListDestinationEntity", CloudDAL.Adapter54.EntityType.BillingPriceListDestinationEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BillingPriceListDestinationEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BillingPriceListDestinationEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BillingPriceListDestinationEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BillingProductTypeEntity objects.</summary>
+	[Serializable()]
+	public class BillingProductTypeEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BillingProductTypeEntity>
+	{
+		/// <summary>CTor</summary>
+		public BillingProductTypeEntityFactory() : base("BillingProductTypeEntity", CloudDAL.Adapter54.EntityType.BillingProductTypeEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BillingProductTypeEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BillingProductTypeEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BillingProductTypeEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BillingRpsCountryPriceEntity objects.</summary>
+	[Serializable()]
+	public class BillingRpsCountryPriceEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BillingRpsCountryPriceEntity>
+	{
+		/// <summary>CTor</summary>
+		public BillingRpsCountryPriceEntityFactory() : base("BillingRpsCountryPriceEntity", CloudDAL.Adapter54.EntityType.BillingRpsCountryPriceEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BillingRpsCountryPriceEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BillingRpsCountryPriceEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BillingRpsCountryPriceEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BillingRpsZonesPriceEntity objects.</summary>
+	[Serializable()]
+	public class BillingRpsZonesPriceEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BillingRpsZonesPriceEntity>
+	{
+		/// <summary>CTor</summary>
+		public BillingRpsZonesPriceEntityFactory() : base("BillingRpsZonesPriceEntity", CloudDAL.Adapter54.EntityType.BillingRpsZonesPriceEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BillingRpsZonesPriceEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BillingRpsZonesPriceEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BillingRpsZonesPriceEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BillingSmsEntity objects.</summary>
+	[Serializable()]
+	public class BillingSmsEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BillingSmsEntity>
+	{
+		/// <summary>CTor</summary>
+		public BillingSmsEntityFactory() : base("BillingSmsEntity", CloudDAL.Adapter54.EntityType.BillingSmsEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BillingSmsEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BillingSmsEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BillingSmsEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BillingTrafficEntity objects.</summary>
+	[Serializable()]
+	public class BillingTrafficEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BillingTrafficEntity>
+	{
+		/// <summary>CTor</summary>
+		public BillingTrafficEntityFactory() : base("BillingTrafficEntity", CloudDAL.Adapter54.EntityType.BillingTrafficEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BillingTrafficEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BillingTrafficEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BillingTrafficEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BillingZoneEntity objects.</summary>
+	[Serializable()]
+	public class BillingZoneEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BillingZoneEntity>
+	{
+		/// <summary>CTor</summary>
+		public BillingZoneEntityFactory() : base("BillingZoneEntity", CloudDAL.Adapter54.EntityType.BillingZoneEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BillingZoneEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BillingZoneEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BillingZoneEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BlobStorageEntity objects.</summary>
+	[Serializable()]
+	public class BlobStorageEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BlobStorageEntity>
+	{
+		/// <summary>CTor</summary>
+		public BlobStorageEntityFactory() : base("BlobStorageEntity", CloudDAL.Adapter54.EntityType.BlobStorageEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BlobStorageEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BlobStorageEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BlobStorageEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BucketEntity objects.</summary>
+	[Serializable()]
+	public class BucketEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BucketEntity>
+	{
+		/// <summary>CTor</summary>
+		public BucketEntityFactory() : base("BucketEntity", CloudDAL.Adapter54.EntityType.BucketEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BucketEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BucketEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BucketEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.BucketItemEntity objects.</summary>
+	[Serializable()]
+	public class BucketItemEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.BucketItemEntity>
+	{
+		/// <summary>CTor</summary>
+		public BucketItemEntityFactory() : base("BucketItemEntity", CloudDAL.Adapter54.EntityType.BucketItemEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty BucketItemEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty BucketItemEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.BucketItemEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.ButtonEntity objects.</summary>
+	[Serializable()]
+	public class ButtonEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.ButtonEntity>
+	{
+		/// <summary>CTor</summary>
+		public ButtonEntityFactory() : base("ButtonEntity", CloudDAL.Adapter54.EntityType.ButtonEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty ButtonEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty ButtonEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.ButtonEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.ButtonActionEntity objects.</summary>
+	[Serializable()]
+	public class ButtonActionEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.ButtonActionEntity>
+	{
+		/// <summary>CTor</summary>
+		public ButtonActionEntityFactory() : base("ButtonActionEntity", CloudDAL.Adapter54.EntityType.ButtonActionEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty ButtonActionEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty ButtonActionEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.ButtonActionEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.ButtonEventEntity objects.</summary>
+	[Serializable()]
+	public class ButtonEventEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.ButtonEventEntity>
+	{
+		/// <summary>CTor</summary>
+		public ButtonEventEntityFactory() : base("ButtonEventEntity", CloudDAL.Adapter54.EntityType.ButtonEventEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty ButtonEventEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty ButtonEventEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.ButtonEventEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CallEntity objects.</summary>
+	[Serializable()]
+	public class CallEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CallEntity>
+	{
+		/// <summary>CTor</summary>
+		public CallEntityFactory() : base("CallEntity", CloudDAL.Adapter54.EntityType.CallEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CallEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CallEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CallEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CallCenterAgentEntity objects.</summary>
+	[Serializable()]
+	public class CallCenterAgentEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CallCenterAgentEntity>
+	{
+		/// <summary>CTor</summary>
+		public CallCenterAgentEntityFactory() : base("CallCenterAgentEntity", CloudDAL.Adapter54.EntityType.CallCenterAgentEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CallCenterAgentEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CallCenterAgentEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CallCenterAgentEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CallCenterQueueEntity objects.</summary>
+	[Serializable()]
+	public class CallCenterQueueEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CallCenterQueueEntity>
+	{
+		/// <summary>CTor</summary>
+		public CallCenterQueueEntityFactory() : base("CallCenterQueueEntity", CloudDAL.Adapter54.EntityType.CallCenterQueueEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CallCenterQueueEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CallCenterQueueEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CallCenterQueueEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CallCenterTierEntity objects.</summary>
+	[Serializable()]
+	public class CallCenterTierEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CallCenterTierEntity>
+	{
+		/// <summary>CTor</summary>
+		public CallCenterTierEntityFactory() : base("CallCenterTierEntity", CloudDAL.Adapter54.EntityType.CallCenterTierEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CallCenterTierEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CallCenterTierEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CallCenterTierEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CallHistoryEntity objects.</summary>
+	[Serializable()]
+	public class CallHistoryEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CallHistoryEntity>
+	{
+		/// <summary>CTor</summary>
+		public CallHistoryEntityFactory() : base("CallHistoryEntity", CloudDAL.Adapter54.EntityType.CallHistoryEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CallHistoryEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CallHistoryEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CallHistoryEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CallLogEntity objects.</summary>
+	[Serializable()]
+	public class CallLogEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CallLogEntity>
+	{
+		/// <summary>CTor</summary>
+		public CallLogEntityFactory() : base("CallLogEntity", CloudDAL.Adapter54.EntityType.CallLogEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CallLogEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CallLogEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CallLogEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CarrierSipPriceListEntity objects.</summary>
+	[Serializable()]
+	public class CarrierSipPriceListEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CarrierSipPriceListEntity>
+	{
+		/// <summary>CTor</summary>
+		public CarrierSipPriceListEntityFactory() : base("CarrierSipPriceListEntity", CloudDAL.Adapter54.EntityType.CarrierSipPriceListEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CarrierSipPriceListEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CarrierSipPriceListEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CarrierSipPriceListEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CdrEntity objects.</summary>
+	[Serializable()]
+	public class CdrEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CdrEntity>
+	{
+		/// <summary>CTor</summary>
+		public CdrEntityFactory() : base("CdrEntity", CloudDAL.Adapter54.EntityType.CdrEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CdrEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CdrEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CdrEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CloudTouchEntity objects.</summary>
+	[Serializable()]
+	public class CloudTouchEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CloudTouchEntity>
+	{
+		/// <summary>CTor</summary>
+		public CloudTouchEntityFactory() : base("CloudTouchEntity", CloudDAL.Adapter54.EntityType.CloudTouchEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CloudTouchEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CloudTouchEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CloudTouchEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.ConnectionEntity objects.</summary>
+	[Serializable()]
+	public class ConnectionEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.ConnectionEntity>
+	{
+		/// <summary>CTor</summary>
+		public ConnectionEntityFactory() : base("ConnectionEntity", CloudDAL.Adapter54.EntityType.ConnectionEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty ConnectionEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty ConnectionEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.ConnectionEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.ContactInfoEntity objects.</summary>
+	[Serializable()]
+	public class ContactInfoEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.ContactInfoEntity>
+	{
+		/// <summary>CTor</summary>
+		public ContactInfoEntityFactory() : base("ContactInfoEntity", CloudDAL.Adapter54.EntityType.ContactInfoEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty ContactInfoEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty ContactInfoEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.ContactInfoEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.ContactInfoTypeEntity objects.</summary>
+	[Serializable()]
+	public class ContactInfoTypeEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.ContactInfoTypeEntity>
+	{
+		/// <summary>CTor</summary>
+		public ContactInfoTypeEntityFactory() : base("ContactInfoTypeEntity", CloudDAL.Adapter54.EntityType.ContactInfoTypeEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty ContactInfoTypeEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty ContactInfoTypeEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.ContactInfoTypeEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CoreCdrEntity objects.</summary>
+	[Serializable()]
+	public class CoreCdrEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CoreCdrEntity>
+	{
+		/// <summary>CTor</summary>
+		public CoreCdrEntityFactory() : base("CoreCdrEntity", CloudDAL.Adapter54.EntityType.CoreCdrEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CoreCdrEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CoreCdrEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CoreCdrEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CoreCdrBackupEntity objects.</summary>
+	[Serializable()]
+	public class CoreCdrBackupEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CoreCdrBackupEntity>
+	{
+		/// <summary>CTor</summary>
+		public CoreCdrBackupEntityFactory() : base("CoreCdrBackupEntity", CloudDAL.Adapter54.EntityType.CoreCdrBackupEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CoreCdrBackupEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CoreCdrBackupEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CoreCdrBackupEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CustomerEntity objects.</summary>
+	[Serializable()]
+	public class CustomerEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CustomerEntity>
+	{
+		/// <summary>CTor</summary>
+		public CustomerEntityFactory() : base("CustomerEntity", CloudDAL.Adapter54.EntityType.CustomerEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CustomerEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CustomerEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CustomerEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CustomerCartEntity objects.</summary>
+	[Serializable()]
+	public class CustomerCartEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CustomerCartEntity>
+	{
+		/// <summary>CTor</summary>
+		public CustomerCartEntityFactory() : base("CustomerCartEntity", CloudDAL.Adapter54.EntityType.CustomerCartEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CustomerCartEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CustomerCartEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CustomerCartEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.CustomerLicenseEntity objects.</summary>
+	[Serializable()]
+	public class CustomerLicenseEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.CustomerLicenseEntity>
+	{
+		/// <summary>CTor</summary>
+		public CustomerLicenseEntityFactory() : base("CustomerLicenseEntity", CloudDAL.Adapter54.EntityType.CustomerLicenseEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty CustomerLicenseEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty CustomerLicenseEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.CustomerLicenseEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.DiversionEntity objects.</summary>
+	[Serializable()]
+	public class DiversionEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.DiversionEntity>
+	{
+		/// <summary>CTor</summary>
+		public DiversionEntityFactory() : base("DiversionEntity", CloudDAL.Adapter54.EntityType.DiversionEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty DiversionEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty DiversionEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.DiversionEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.ESimCardEntity objects.</summary>
+	[Serializable()]
+	public class ESimCardEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.ESimCardEntity>
+	{
+		/// <summary>CTor</summary>
+		public ESimCardEntityFactory() : base("ESimCardEntity", CloudDAL.Adapter54.EntityType.ESimCardEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty ESimCardEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty ESimCardEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.ESimCardEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.EventLogEntity objects.</summary>
+	[Serializable()]
+	public class EventLogEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.EventLogEntity>
+	{
+		/// <summary>CTor</summary>
+		public EventLogEntityFactory() : base("EventLogEntity", CloudDAL.Adapter54.EntityType.EventLogEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty EventLogEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty EventLogEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.EventLogEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.FaxAccountEntity objects.</summary>
+	[Serializable()]
+	public class FaxAccountEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.FaxAccountEntity>
+	{
+		/// <summary>CTor</summary>
+		public FaxAccountEntityFactory() : base("FaxAccountEntity", CloudDAL.Adapter54.EntityType.FaxAccountEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty FaxAccountEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty FaxAccountEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.FaxAccountEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.FaxMessageEntity objects.</summary>
+	[Serializable()]
+	public class FaxMessageEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.FaxMessageEntity>
+	{
+		/// <summary>CTor</summary>
+		public FaxMessageEntityFactory() : base("FaxMessageEntity", CloudDAL.Adapter54.EntityType.FaxMessageEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty FaxMessageEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty FaxMessageEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.FaxMessageEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.FaxUserEntity objects.</summary>
+	[Serializable()]
+	public class FaxUserEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.FaxUserEntity>
+	{
+		/// <summary>CTor</summary>
+		public FaxUserEntityFactory() : base("FaxUserEntity", CloudDAL.Adapter54.EntityType.FaxUserEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty FaxUserEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty FaxUserEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.FaxUserEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.FeatureCodeEntity objects.</summary>
+	[Serializable()]
+	public class FeatureCodeEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.FeatureCodeEntity>
+	{
+		/// <summary>CTor</summary>
+		public FeatureCodeEntityFactory() : base("FeatureCodeEntity", CloudDAL.Adapter54.EntityType.FeatureCodeEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty FeatureCodeEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty FeatureCodeEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.FeatureCodeEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.GatewayEntity objects.</summary>
+	[Serializable()]
+	public class GatewayEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.GatewayEntity>
+	{
+		/// <summary>CTor</summary>
+		public GatewayEntityFactory() : base("GatewayEntity", CloudDAL.Adapter54.EntityType.GatewayEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty GatewayEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty GatewayEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.GatewayEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.InboundRuleEntity objects.</summary>
+	[Serializable()]
+	public class InboundRuleEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.InboundRuleEntity>
+	{
+		/// <summary>CTor</summary>
+		public InboundRuleEntityFactory() : base("InboundRuleEntity", CloudDAL.Adapter54.EntityType.InboundRuleEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty InboundRuleEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty InboundRuleEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.InboundRuleEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.IvrEntity objects.</summary>
+	[Serializable()]
+	public class IvrEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.IvrEntity>
+	{
+		/// <summary>CTor</summary>
+		public IvrEntityFactory() : base("IvrEntity", CloudDAL.Adapter54.EntityType.IvrEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty IvrEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty IvrEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.IvrEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.IvrDestinationEntity objects.</summary>
+	[Serializable()]
+	public class IvrDestinationEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.IvrDestinationEntity>
+	{
+		/// <summary>CTor</summary>
+		public IvrDestinationEntityFactory() : base("IvrDestinationEntity", CloudDAL.Adapter54.EntityType.IvrDestinationEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty IvrDestinationEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty IvrDestinationEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.IvrDestinationEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.LicensingEntity objects.</summary>
+	[Serializable()]
+	public class LicensingEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.LicensingEntity>
+	{
+		/// <summary>CTor</summary>
+		public LicensingEntityFactory() : base("LicensingEntity", CloudDAL.Adapter54.EntityType.LicensingEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty LicensingEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty LicensingEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.LicensingEntity(fields);
+		}
+	}
+
+	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.LineKeyEntity objects.</summary>
+	[Serializable()]
+	public class LineKeyEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.LineKeyEntity>
+	{
+		/// <summary>CTor</summary>
+		public LineKeyEntityFactory() : base("LineKeyEntity", CloudDAL.Adapter54.EntityType.LineKeyEntity, false)
+		{
+		}
+
+		/// <summary>Creates a new, empty LineKeyEntity object.</summary>
+		/// <param name="fields">IEntityFields2 object to use for the fields of the entity.</param>
+		/// <returns>A new, empty LineKeyEntity object.</returns>
+		protected override SD.LLBLGen.Pro.ORMSupportClasses.IEntity2 CreateImpl(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields2 fields)
+		{
+			return new CloudDAL.Adapter54.EntityClasses.LineKeyEntity(fields);
+		}
+	}
+
 	/// <summary>Factory to create new, empty CloudDAL.Adapter54.EntityClasses.MessageAccountEntity objects.</summary>
 	[Serializable()]
 	public class MessageAccountEntityFactory : EntityFactoryBase2<CloudDAL.Adapter54.EntityClasses.MessageAccountEntity>
