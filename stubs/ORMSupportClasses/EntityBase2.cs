@@ -85,7 +85,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 
 			/// <summary>Records a single-entity navigator with its reverse navigator and the relation its key values sync over.</summary>
-			protected void AddNavigatorMetaData<TEntity, TRelated>(string navigatorName, string reverseNavigatorName, Action<TEntity, TRelated> fieldSetter, Func<TEntity, TRelated> fieldGetter, Action<TEntity, TRelated> propertySetter, IEntityRelation staticRelation, Func<IEntityRelation> relationCreator, object unusedFirst, int[] fkFieldIndexes, object unusedSecond, bool flag, int entityTypeValueOfRelatedEntity)
+			protected void AddNavigatorMetaData<TEntity, TRelated>(string navigatorName, string reverseNavigatorName, Action<TEntity, TRelated> fieldSetter, Func<TEntity, TRelated> fieldGetter, Action<TEntity, TRelated> propertySetter, IEntityRelation staticRelation, Func<IEntityRelation> relationCreator, object unusedFirst, int[] fkFieldIndexes, object unusedSecond, bool unusedFlag, int entityTypeValueOfRelatedEntity)
 			{
 				_navigators[navigatorName] = new NavigatorInfo
 				{

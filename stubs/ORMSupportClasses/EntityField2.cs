@@ -8,7 +8,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 {
 	/// <summary>A field of an entity: its metadata and, inside an entity, its current value.</summary>
 #pragma warning disable 660, 661
-	[Serializable]
 	public class EntityField2 : IEntityFieldCore
 #pragma warning restore 660, 661
 	{
@@ -75,7 +74,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	/// <summary>The fields of an entity or a resultset.</summary>
-	[Serializable]
 	public class EntityFields2 : IEntityFields2
 	{
 		private readonly EntityField2[] _fields;

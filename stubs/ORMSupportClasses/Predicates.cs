@@ -1,13 +1,11 @@
 // Stand-in for the ORM runtime that src/ is written for (no registry serves it). Written from the
 // project's own calls; it is not that runtime.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 
 namespace SD.LLBLGen.Pro.ORMSupportClasses
 {
 	/// <summary>Predicates joined with AND.</summary>
-	[Serializable]
 	public class PredicateExpression : IPredicateExpression
 	{
 		private readonly List<IPredicate> _predicates = new List<IPredicate>();
@@ -26,7 +24,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	/// <summary>Compares a field's value with a value: equal, or not equal when negated.</summary>
-	[Serializable]
 	public class FieldCompareValuePredicate : IPredicate
 	{
 		/// <summary>CTor</summary>
@@ -46,7 +43,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	/// <summary>A filter for fetching related entities.</summary>
-	[Serializable]
 	internal class RelationPredicateBucket : IRelationPredicateBucket
 	{
 		/// <summary>The filter.</summary>

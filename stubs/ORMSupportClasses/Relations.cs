@@ -1,6 +1,5 @@
 // Stand-in for the ORM runtime that src/ is written for (no registry serves it). Written from the
 // project's own calls; it is not that runtime.
-using System;
 using System.Collections.Generic;
 
 namespace SD.LLBLGen.Pro.ORMSupportClasses
@@ -11,7 +10,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	/// <summary>A relation between two entities over one field pair: the primary key side field first, the foreign key side field second.</summary>
-	[Serializable]
 	internal class EntityRelation : IEntityRelation
 	{
 		internal EntityRelation(RelationType typeOfRelation, string mappedFieldName, bool startEntityIsPkSide, EntityField2 pkSideField, EntityField2 fkSideField)
@@ -31,13 +29,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	/// <summary>A collection of relations.</summary>
-	[Serializable]
 	internal class RelationCollection : List<IEntityRelation>, IRelationCollection
 	{
 	}
 
 	/// <summary>A prefetch path element for one navigator.</summary>
-	[Serializable]
 	internal class PrefetchPathElement2 : IPrefetchPathElement2
 	{
 		internal PrefetchPathElement2(string propertyName, IEntityRelation relation, IEntityCollection2 retrievalCollection, int toFetchEntityType)
@@ -55,7 +51,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	/// <summary>A join with a derived table, a field or an entity as operands.</summary>
-	[Serializable]
 	public abstract class DynamicRelationBase : IDynamicRelation
 	{
 		/// <summary>The join hint.</summary>
