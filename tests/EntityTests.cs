@@ -62,8 +62,7 @@ namespace CloudDAL.Adapter54.Tests
 			foreach(PropertyInfo property in entityClass.GetProperties().Where(p => p.CanWrite && !(((IEntity2)Activator.CreateInstance(entityClass)).Fields[p.Name] is null)))
 			{
 				IEntity2 entity = (IEntity2)Activator.CreateInstance(entityClass);
-				Type valueType = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-				object value = valueType == typeof(string) ? "v" : valueType == typeof(Guid) ? Guid.NewGuid() : valueType == typeof(DateTime) ? new DateTime(2024, 5, 6) : valueType == typeof(byte[]) ? new byte[] { 1 } : Convert.ChangeType(1, valueType);
+				object value = Model.SampleValue(property.PropertyType, 1);
 
 				property.GetValue(entity);
 				property.SetValue(entity, value);

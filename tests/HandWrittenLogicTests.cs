@@ -167,7 +167,7 @@ namespace CloudDAL.Adapter54.Tests
 			{
 				IEntity2 entity = (IEntity2)Activator.CreateInstance(entityClass);
 				PropertyInfo mapped = entityClass.GetProperty(mappedField(alias));
-				object value = alias.PropertyType == typeof(string) ? "555" : alias.PropertyType == typeof(Guid) ? Guid.NewGuid() : Convert.ChangeType(1, alias.PropertyType);
+				object value = Model.SampleValue(alias.PropertyType, 1);
 
 				alias.SetValue(entity, value);
 

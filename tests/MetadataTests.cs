@@ -68,8 +68,7 @@ namespace CloudDAL.Adapter54.Tests
 				PropertyInfo[] properties = entityClass.GetProperties().Where(p => p.CanWrite && !(entity.Fields[p.Name] is null)).ToArray();
 				for(int i = 0; i < properties.Length; i++)
 				{
-					Type valueType = Nullable.GetUnderlyingType(properties[i].PropertyType) ?? properties[i].PropertyType;
-					properties[i].SetValue(entity, valueType == typeof(string) ? "v" + i : valueType == typeof(Guid) ? Guid.NewGuid() : valueType == typeof(DateTime) ? new DateTime(2024, 1, 1).AddDays(i) : valueType == typeof(byte[]) ? new byte[] { (byte)i } : Convert.ChangeType(i % 2 + (valueType == typeof(bool) ? 0 : i), valueType));
+					properties[i].SetValue(entity, Model.SampleValue(properties[i].PropertyType, i));
 				}
 
 				FieldCompareValuePredicate[] predicates = ((IPredicateExpression)method.Invoke(entity, null)).Cast<FieldCompareValuePredicate>().ToArray();

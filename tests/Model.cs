@@ -34,6 +34,13 @@ namespace CloudDAL.Adapter54.Tests
 			return Enumerable.Range(0, fields.Count).Select(i => fields[i].Name + ":" + fields[i].DataType).ToArray();
 		}
 
+		/// <summary>A value of the property's type (or its underlying type), different for each seed.</summary>
+		public static object SampleValue(Type propertyType, int seed)
+		{
+			Type valueType = Nullable.GetUnderlyingType(propertyType) ?? propertyType;
+			return valueType == typeof(string) ? "v" + seed : valueType == typeof(Guid) ? Guid.NewGuid() : valueType == typeof(DateTime) ? new DateTime(2024, 1, 1).AddDays(seed) : valueType == typeof(byte[]) ? new byte[] { (byte)seed } : Convert.ChangeType(valueType == typeof(bool) ? seed % 2 : seed, valueType);
+		}
+
 		/// <summary>The names of the changed fields.</summary>
 		public static string[] ChangedFields(IEntity2 entity)
 		{

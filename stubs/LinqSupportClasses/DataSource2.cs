@@ -71,7 +71,7 @@ namespace SD.LLBLGen.Pro.LinqSupportClasses
 
 		public IQueryable CreateQuery(Expression expression)
 		{
-			Type elementType = expression.Type.GetInterfaces().Concat(new[] { expression.Type }).First(t => t.IsGenericType && t.GetGenericTypeDefinition() == typeof(IEnumerable<>)).GetGenericArguments()[0];
+			Type elementType = expression.Type.GetGenericArguments()[0];
 			return (IQueryable)Activator.CreateInstance(typeof(DataSourceQuery<>).MakeGenericType(elementType), this, expression);
 		}
 
