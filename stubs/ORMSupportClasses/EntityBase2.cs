@@ -250,11 +250,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 			if(reverse.IsCollection)
 			{
-				IEntityCollection2 collection = (IEntityCollection2)reverse.PropertyGetter(this);
-				if(!collection.Contains(entity))
-				{
-					collection.Add(entity);
-				}
+				// The collection adds an entity it already holds no second time.
+				((IEntityCollection2)reverse.PropertyGetter(this)).Add(entity);
 			}
 			else
 			{
