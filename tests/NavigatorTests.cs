@@ -116,6 +116,7 @@ namespace CloudDAL.Adapter54.Tests
 			Assert.False(reverse.StartEntityIsPkSide);
 			Assert.Equal("Customer", reverse.MappedFieldName);
 			Assert.Equal(relation.PkSideField.ContainingObjectName, reverse.PkSideField.ContainingObjectName);
+			Assert.Equal(RelationType.ManyToOne, ContactInfoEntity.Relations.ContactInfoTypeEntityUsingContactInfoTypeContactInfoTypeId.TypeOfRelation);
 		}
 
 		[Fact]

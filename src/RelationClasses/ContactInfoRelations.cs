@@ -11,12 +11,12 @@ namespace CloudDAL.Adapter54.RelationClasses
 	public class ContactInfoRelations: RelationFactory
 	{
 
-		/// <summary>Returns a new IEntityRelation object, between ContactInfoEntity and ContactInfoTypeEntity over the 1:1 relation they have, using the relation between the fields:
+		/// <summary>Returns a new IEntityRelation object, between ContactInfoEntity and ContactInfoTypeEntity over the m:1 relation they have, using the relation between the fields:
 		/// ContactInfo.ContactInfoTypeContactInfoTypeId - ContactInfoType.ContactInfoTypeId
 		/// </summary>
 		public virtual IEntityRelation ContactInfoTypeEntityUsingContactInfoTypeContactInfoTypeId
 		{
-			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.OneToOne, "ContactInfoType", false, ContactInfoTypeFields.ContactInfoTypeId, ContactInfoFields.ContactInfoTypeContactInfoTypeId); }
+			get { return ModelInfoProviderSingleton.GetInstance().CreateRelation<EntityField2>(RelationType.ManyToOne, "ContactInfoType", false, ContactInfoTypeFields.ContactInfoTypeId, ContactInfoFields.ContactInfoTypeContactInfoTypeId); }
 		}
 	}
 	
