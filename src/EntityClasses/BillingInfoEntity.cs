@@ -304,7 +304,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 				// Links the "Customer" navigator to CustomerId through the CustomerId relation;
 				// the first lambda is the only place _customer is written. The field index array
 				// must list CustomerId for the foreign key to sync.
-				AddNavigatorMetaData<BillingInfoEntity, CustomerEntity>("Customer", "BillingInfo", (a, b) =>a._customer = b, a => a._customer, (a, b) => a.Customer = b, CloudDAL.Adapter54.RelationClasses.StaticBillingInfoRelations.CustomerEntityUsingCustomerIdStatic, ()=>new CloudDAL.Adapter54.RelationClasses.BillingInfoRelations().CustomerEntityUsingCustomerId, null, new int[] { (int)BillingInfoFieldIndex.CustomerId }, null, false, 41);
+				AddNavigatorMetaData<BillingInfoEntity, CustomerEntity>("Customer", "BillingInfo", (a, b) =>a._customer = b, a => a._customer, (a, b) => a.Customer = b, CloudDAL.Adapter54.RelationClasses.StaticBillingInfoRelations.CustomerEntityUsingCustomerIdStatic, ()=>new CloudDAL.Adapter54.RelationClasses.BillingInfoRelations().CustomerEntityUsingCustomerId, null, new int[] { (int)BillingInfoFieldIndex.CustomerId }, null, false, (int)CloudDAL.Adapter54.EntityType.CustomerEntity);
 			}
 		}
 	}

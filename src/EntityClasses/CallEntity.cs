@@ -338,7 +338,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 			{
 				// The numeric argument is passed through unchanged, and the same number must not
 				// be reused for another entity type.
-				SetEntityCoreInfo("CallEntity", InheritanceHierarchyType.None, false, 27, typeof(CallEntity), typeof(CloudDAL.Adapter54.FactoryClasses.CallEntityFactory), false);
+				SetEntityCoreInfo("CallEntity", InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.CallEntity, typeof(CallEntity), typeof(CloudDAL.Adapter54.FactoryClasses.CallEntityFactory), false);
 			}
 		}
 	}

@@ -634,7 +634,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 			{
 				// The numeric argument is passed unchanged and differs from those in the other
 				// entities shown.
-				SetEntityCoreInfo("CallHistoryEntity", InheritanceHierarchyType.None, false, 31, typeof(CallHistoryEntity), typeof(CloudDAL.Adapter54.FactoryClasses.CallHistoryEntityFactory), false);
+				SetEntityCoreInfo("CallHistoryEntity", InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.CallHistoryEntity, typeof(CallHistoryEntity), typeof(CloudDAL.Adapter54.FactoryClasses.CallHistoryEntityFactory), false);
 			}
 		}
 	}

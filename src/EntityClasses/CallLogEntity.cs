@@ -291,7 +291,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 			{
 				// The numeric argument is passed unchanged and differs from those in the other
 				// entities shown.
-				SetEntityCoreInfo("CallLogEntity", InheritanceHierarchyType.None, false, 32, typeof(CallLogEntity), typeof(CloudDAL.Adapter54.FactoryClasses.CallLogEntityFactory), false);
+				SetEntityCoreInfo("CallLogEntity", InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.CallLogEntity, typeof(CallLogEntity), typeof(CloudDAL.Adapter54.FactoryClasses.CallLogEntityFactory), false);
 			}
 		}
 	}

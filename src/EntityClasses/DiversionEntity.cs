@@ -335,7 +335,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 				SetEntityCoreInfo("DiversionEntity", InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.DiversionEntity, typeof(DiversionEntity), typeof(CloudDAL.Adapter54.FactoryClasses.DiversionEntityFactory), false);
 				// The empty string means ReasonEntity has no reverse navigator back to diversions.
 				// ReasonId is the synced foreign-key field.
-				AddNavigatorMetaData<DiversionEntity, ReasonEntity>("Reason", string.Empty, (a, b) => a._reason = b, a => a._reason,  (a, b) => a.Reason = b, CloudDAL.Adapter54.RelationClasses.StaticDiversionRelations.ReasonEntityUsingReasonIdStatic, () => new CloudDAL.Adapter54.RelationClasses.DiversionRelations().ReasonEntityUsingReasonId, null, new int[] { (int)DiversionFieldIndex.ReasonId }, null, true, 72);
+				AddNavigatorMetaData<DiversionEntity, ReasonEntity>("Reason", string.Empty, (a, b) => a._reason = b, a => a._reason,  (a, b) => a.Reason = b, CloudDAL.Adapter54.RelationClasses.StaticDiversionRelations.ReasonEntityUsingReasonIdStatic, () => new CloudDAL.Adapter54.RelationClasses.DiversionRelations().ReasonEntityUsingReasonId, null, new int[] { (int)DiversionFieldIndex.ReasonId }, null, true, (int)CloudDAL.Adapter54.EntityType.ReasonEntity);
 			}
 		}
 		/// <summary>

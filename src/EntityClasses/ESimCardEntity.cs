@@ -228,7 +228,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 				AddNavigatorMetaData<ESimCardEntity, CloudDAL.Adapter54.HelperClasses.EntityCollection<ServiceEntity>>("Services", a => a._services, (a, b) => a._services = b, a => a.Services, () => new CloudDAL.Adapter54.RelationClasses.ESimCardRelations().ServiceEntityUsingIcc, typeof(ServiceEntity), (int)CloudDAL.Adapter54.EntityType.ServiceEntity);
 				// "ESimCard" is the reverse navigator on SimCardEntity, and Imsi is the synced
 				// foreign-key field, so setting SimCard updates Imsi.
-				AddNavigatorMetaData<ESimCardEntity, SimCardEntity>("SimCard", "ESimCard", (a, b) => a._simCard = b, a => a._simCard,  (a, b) => a.SimCard = b, CloudDAL.Adapter54.RelationClasses.StaticESimCardRelations.SimCardEntityUsingImsiStatic, () => new CloudDAL.Adapter54.RelationClasses.ESimCardRelations().SimCardEntityUsingImsi, null, new int[] { (int)ESimCardFieldIndex.Imsi }, null, false, 88);
+				AddNavigatorMetaData<ESimCardEntity, SimCardEntity>("SimCard", "ESimCard", (a, b) => a._simCard = b, a => a._simCard,  (a, b) => a.SimCard = b, CloudDAL.Adapter54.RelationClasses.StaticESimCardRelations.SimCardEntityUsingImsiStatic, () => new CloudDAL.Adapter54.RelationClasses.ESimCardRelations().SimCardEntityUsingImsi, null, new int[] { (int)ESimCardFieldIndex.Imsi }, null, false, (int)CloudDAL.Adapter54.EntityType.SimCardEntity);
 			}
 		}
 		/// <summary>

@@ -393,10 +393,10 @@ namespace CloudDAL.Adapter54.EntityClasses
 			{
 				// Registers the entity name, its factory and the type id used by the framework.
 				// The id must stay unique among entity types.
-				SetEntityCoreInfo("GatewayEntity", InheritanceHierarchyType.None, false, 51, typeof(GatewayEntity), typeof(CloudDAL.Adapter54.FactoryClasses.GatewayEntityFactory), false);
+				SetEntityCoreInfo("GatewayEntity", InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.GatewayEntity, typeof(GatewayEntity), typeof(CloudDAL.Adapter54.FactoryClasses.GatewayEntityFactory), false);
 				// The Customer relation has no reverse navigator, so the empty string is passed.
 				// CustomerId is the foreign-key field that ties this entity to the customer's key.
-				AddNavigatorMetaData<GatewayEntity, CloudDAL.Adapter54.EntityClasses.CustomerEntity>("Customer", "", (a, b) => a._customer = b, a => a._customer, (a, b) => a.Customer = b, CloudDAL.Adapter54.RelationClasses.StaticGatewayRelations.CustomerEntityUsingCustomerIdStatic, () => new CloudDAL.Adapter54.RelationClasses.GatewayRelations().CustomerEntityUsingCustomerId, null, new int[] { (int)GatewayFieldIndex.CustomerId }, null, true, 41);
+				AddNavigatorMetaData<GatewayEntity, CloudDAL.Adapter54.EntityClasses.CustomerEntity>("Customer", "", (a, b) => a._customer = b, a => a._customer, (a, b) => a.Customer = b, CloudDAL.Adapter54.RelationClasses.StaticGatewayRelations.CustomerEntityUsingCustomerIdStatic, () => new CloudDAL.Adapter54.RelationClasses.GatewayRelations().CustomerEntityUsingCustomerId, null, new int[] { (int)GatewayFieldIndex.CustomerId }, null, true, (int)CloudDAL.Adapter54.EntityType.CustomerEntity);
 			}
 		}
 	}

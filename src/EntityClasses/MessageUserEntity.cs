@@ -43,7 +43,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 			{
 				// The type number 62 must match the MessageUserEntity value of EntityType, since
 				// navigators on other entities refer to their targets by that number.
-				SetEntityCoreInfo("MessageUserEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, 62, typeof(MessageUserEntity), typeof(CloudDAL.Adapter54.FactoryClasses.MessageUserEntityFactory), false);
+				SetEntityCoreInfo("MessageUserEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.MessageUserEntity, typeof(MessageUserEntity), typeof(CloudDAL.Adapter54.FactoryClasses.MessageUserEntityFactory), false);
 				// MessageLog is the one-to-many side: it is resolved through the MessageUserId
 				// relation, so each log row points back to its user rather than this entity
 				// holding a key.

@@ -33,7 +33,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 			public MicrosoftGraphEntityStaticMetaData() : base()
 			{
 				// The type number 63 must match the MicrosoftGraphEntity value of EntityType.
-				SetEntityCoreInfo("MicrosoftGraphEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, 63, typeof(MicrosoftGraphEntity), typeof(CloudDAL.Adapter54.FactoryClasses.MicrosoftGraphEntityFactory), false);
+				SetEntityCoreInfo("MicrosoftGraphEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.MicrosoftGraphEntity, typeof(MicrosoftGraphEntity), typeof(CloudDAL.Adapter54.FactoryClasses.MicrosoftGraphEntityFactory), false);
 				// Many-to-one link to the customer through the CustomerId foreign key.
 				// "MicrosoftGraph" names the member on CustomerEntity kept in step when this side
 				// changes.

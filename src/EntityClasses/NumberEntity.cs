@@ -287,13 +287,13 @@ namespace CloudDAL.Adapter54.EntityClasses
 		{
 			public NumberEntityStaticMetaData()
 			{
-				SetEntityCoreInfo("NumberEntity", InheritanceHierarchyType.None, false, 64, typeof(NumberEntity), typeof(CloudDAL.Adapter54.FactoryClasses.NumberEntityFactory), false);
+				SetEntityCoreInfo("NumberEntity", InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.NumberEntity, typeof(NumberEntity), typeof(CloudDAL.Adapter54.FactoryClasses.NumberEntityFactory), false);
 				// The assigned link maps AssignedToCustomerId to the customer and names
 				// AssignedNumbers as the reverse side on CustomerEntity.
-				AddNavigatorMetaData<NumberEntity, CloudDAL.Adapter54.EntityClasses.CustomerEntity>("AssignedToCustomer", "AssignedNumbers", (a, b) => a._assignedToCustomer = b, a => a._assignedToCustomer, (a, b) => a.AssignedToCustomer = b, CloudDAL.Adapter54.RelationClasses.StaticNumberRelations.CustomerEntityUsingAssignedToCustomerIdStatic, () => new CloudDAL.Adapter54.RelationClasses.NumberRelations().CustomerEntityUsingAssignedToCustomerId, null, new int[] { (int)NumberFieldIndex.AssignedToCustomerId }, null, true, 41);
+				AddNavigatorMetaData<NumberEntity, CloudDAL.Adapter54.EntityClasses.CustomerEntity>("AssignedToCustomer", "AssignedNumbers", (a, b) => a._assignedToCustomer = b, a => a._assignedToCustomer, (a, b) => a.AssignedToCustomer = b, CloudDAL.Adapter54.RelationClasses.StaticNumberRelations.CustomerEntityUsingAssignedToCustomerIdStatic, () => new CloudDAL.Adapter54.RelationClasses.NumberRelations().CustomerEntityUsingAssignedToCustomerId, null, new int[] { (int)NumberFieldIndex.AssignedToCustomerId }, null, true, (int)CloudDAL.Adapter54.EntityType.CustomerEntity);
 				// The reserved link uses ReservedToCustomerId and the reverse ReservedNumbers, so
 				// both relations to the same customer type stay distinct.
-				AddNavigatorMetaData<NumberEntity, CloudDAL.Adapter54.EntityClasses.CustomerEntity>("ReservedToCustomer", "ReservedNumbers", (a, b) => a._reservedToCustomer = b, a => a._reservedToCustomer, (a, b) => a.ReservedToCustomer = b, CloudDAL.Adapter54.RelationClasses.StaticNumberRelations.CustomerEntityUsingReservedToCustomerIdStatic, () => new CloudDAL.Adapter54.RelationClasses.NumberRelations().CustomerEntityUsingReservedToCustomerId, null, new int[] { (int)NumberFieldIndex.ReservedToCustomerId }, null, true, 41);
+				AddNavigatorMetaData<NumberEntity, CloudDAL.Adapter54.EntityClasses.CustomerEntity>("ReservedToCustomer", "ReservedNumbers", (a, b) => a._reservedToCustomer = b, a => a._reservedToCustomer, (a, b) => a.ReservedToCustomer = b, CloudDAL.Adapter54.RelationClasses.StaticNumberRelations.CustomerEntityUsingReservedToCustomerIdStatic, () => new CloudDAL.Adapter54.RelationClasses.NumberRelations().CustomerEntityUsingReservedToCustomerId, null, new int[] { (int)NumberFieldIndex.ReservedToCustomerId }, null, true, (int)CloudDAL.Adapter54.EntityType.CustomerEntity);
 			}
 		}
 	}

@@ -33,7 +33,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 			public OutboundRuleEntityStaticMetaData() : base()
 			{
 				// The type number 65 must match the OutboundRuleEntity value of EntityType.
-				SetEntityCoreInfo("OutboundRuleEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, 65, typeof(OutboundRuleEntity), typeof(CloudDAL.Adapter54.FactoryClasses.OutboundRuleEntityFactory), false);
+				SetEntityCoreInfo("OutboundRuleEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.OutboundRuleEntity, typeof(OutboundRuleEntity), typeof(CloudDAL.Adapter54.FactoryClasses.OutboundRuleEntityFactory), false);
 				// Many-to-one link to the customer through CustomerId. The reverse member name is
 				// blank, so no member on CustomerEntity is paired with this navigator or updated
 				// when it changes.

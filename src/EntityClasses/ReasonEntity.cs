@@ -53,15 +53,15 @@ namespace CloudDAL.Adapter54.EntityClasses
 				// The number 72 is this entity's type id. It differs from the ids passed for the
 				// related types in the navigator registrations below, 73 for the phrase and 74 for
 				// the trigger.
-				SetEntityCoreInfo("ReasonEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, 72, typeof(ReasonEntity), typeof(CloudDAL.Adapter54.FactoryClasses.ReasonEntityFactory), false);
+				SetEntityCoreInfo("ReasonEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.ReasonEntity, typeof(ReasonEntity), typeof(CloudDAL.Adapter54.FactoryClasses.ReasonEntityFactory), false);
 				// One-to-many navigator. The getter goes through the ReasonTriggers property, so
 				// reading it lazily creates the collection; the relation joins triggers on their
 				// ReasonId.
-				AddNavigatorMetaData<ReasonEntity, CloudDAL.Adapter54.HelperClasses.EntityCollection<ReasonTriggerEntity>>("ReasonTriggers", a => a._reasonTriggers, (a, b) => a._reasonTriggers = b, a => a.ReasonTriggers, () => new CloudDAL.Adapter54.RelationClasses.ReasonRelations().ReasonTriggerEntityUsingReasonId, typeof(ReasonTriggerEntity), 74);
+				AddNavigatorMetaData<ReasonEntity, CloudDAL.Adapter54.HelperClasses.EntityCollection<ReasonTriggerEntity>>("ReasonTriggers", a => a._reasonTriggers, (a, b) => a._reasonTriggers = b, a => a.ReasonTriggers, () => new CloudDAL.Adapter54.RelationClasses.ReasonRelations().ReasonTriggerEntityUsingReasonId, typeof(ReasonTriggerEntity), (int)CloudDAL.Adapter54.EntityType.ReasonTriggerEntity);
 				// Many-to-one navigator to the phrase. The empty string gives no reverse navigator
 				// on ReasonPhraseEntity. The index array { 4 } names the foreign-key field that is
 				// kept in sync, and 73 matches the type id registered in ReasonPhraseEntity.
-				AddNavigatorMetaData<ReasonEntity, ReasonPhraseEntity>("ReasonPhrase", "", (a, b) => a._reasonPhrase = b, a => a._reasonPhrase, (a, b) => a.ReasonPhrase = b, CloudDAL.Adapter54.RelationClasses.StaticReasonRelations.ReasonPhraseEntityUsingReasonPhraseIdStatic, () => new CloudDAL.Adapter54.RelationClasses.ReasonRelations().ReasonPhraseEntityUsingReasonPhraseId, null, new int[] { 4 }, null, true, 73);
+				AddNavigatorMetaData<ReasonEntity, ReasonPhraseEntity>("ReasonPhrase", "", (a, b) => a._reasonPhrase = b, a => a._reasonPhrase, (a, b) => a.ReasonPhrase = b, CloudDAL.Adapter54.RelationClasses.StaticReasonRelations.ReasonPhraseEntityUsingReasonPhraseIdStatic, () => new CloudDAL.Adapter54.RelationClasses.ReasonRelations().ReasonPhraseEntityUsingReasonPhraseId, null, new int[] { (int)ReasonFieldIndex.ReasonPhraseId }, null, true, (int)CloudDAL.Adapter54.EntityType.ReasonPhraseEntity);
 			}
 		}
 

@@ -29,7 +29,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 			{
 				// The number 73 must match the id that ReasonEntity passes when it registers its
 				// ReasonPhrase navigator.
-				SetEntityCoreInfo("ReasonPhraseEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, 73, typeof(ReasonPhraseEntity), typeof(CloudDAL.Adapter54.FactoryClasses.ReasonPhraseEntityFactory), false);
+				SetEntityCoreInfo("ReasonPhraseEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.ReasonPhraseEntity, typeof(ReasonPhraseEntity), typeof(CloudDAL.Adapter54.FactoryClasses.ReasonPhraseEntityFactory), false);
 			}
 		}
 

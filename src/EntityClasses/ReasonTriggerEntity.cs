@@ -29,7 +29,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 			{
 				// The number 74 must match the id that ReasonEntity passes when it registers its
 				// ReasonTriggers navigator.
-				SetEntityCoreInfo("ReasonTriggerEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, 74, typeof(ReasonTriggerEntity), typeof(CloudDAL.Adapter54.FactoryClasses.ReasonTriggerEntityFactory), false);
+				SetEntityCoreInfo("ReasonTriggerEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.ReasonTriggerEntity, typeof(ReasonTriggerEntity), typeof(CloudDAL.Adapter54.FactoryClasses.ReasonTriggerEntityFactory), false);
 			}
 		}
 

@@ -39,11 +39,11 @@ namespace CloudDAL.Adapter54.EntityClasses
 			{
 				// The number 76 is this entity's type id; it differs from the 75 given to
 				// ReportEntity in the navigator registration below.
-				SetEntityCoreInfo("ReportChartEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, 76, typeof(ReportChartEntity), typeof(CloudDAL.Adapter54.FactoryClasses.ReportChartEntityFactory), false);
+				SetEntityCoreInfo("ReportChartEntity", SD.LLBLGen.Pro.ORMSupportClasses.InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.ReportChartEntity, typeof(ReportChartEntity), typeof(CloudDAL.Adapter54.FactoryClasses.ReportChartEntityFactory), false);
 				// "ReportCharts" names the reverse collection on ReportEntity, so changes on this
 				// side are mirrored there. The array { 6 } is the foreign-key field index, and 75
 				// is ReportEntity's type id.
-				AddNavigatorMetaData<ReportChartEntity, ReportEntity>("Report", "ReportCharts", (a, b) => a._report = b, a => a._report, (a, b) => a.Report = b, CloudDAL.Adapter54.RelationClasses.StaticReportChartRelations.ReportEntityUsingReportIdStatic, () => new CloudDAL.Adapter54.RelationClasses.ReportChartRelations().ReportEntityUsingReportId, null, new int[] { 6 }, null, true, 75);
+				AddNavigatorMetaData<ReportChartEntity, ReportEntity>("Report", "ReportCharts", (a, b) => a._report = b, a => a._report, (a, b) => a.Report = b, CloudDAL.Adapter54.RelationClasses.StaticReportChartRelations.ReportEntityUsingReportIdStatic, () => new CloudDAL.Adapter54.RelationClasses.ReportChartRelations().ReportEntityUsingReportId, null, new int[] { (int)ReportChartFieldIndex.ReportId }, null, true, (int)CloudDAL.Adapter54.EntityType.ReportEntity);
 			}
 		}
 

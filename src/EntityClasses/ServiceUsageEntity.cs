@@ -43,12 +43,12 @@ namespace CloudDAL.Adapter54.EntityClasses
 				// The value 85 is this entity's type index within the generated set; it must stay
 				// unique and match the factory and field index enums, or entities of different
 				// types would be confused.
-				SetEntityCoreInfo("ServiceUsageEntity", InheritanceHierarchyType.None, false, 85, typeof(ServiceUsageEntity), typeof(ServiceUsageEntityFactory), false);
+				SetEntityCoreInfo("ServiceUsageEntity", InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.ServiceUsageEntity, typeof(ServiceUsageEntity), typeof(ServiceUsageEntityFactory), false);
 				// Registers the User navigator: "ServiceUsages" is the opposite side on
 				// UserEntity, the lambdas read and write _user or go through the User setter, and
 				// the relation links on UserId; the last two arguments mark the related side and
 				// the sync order.
-				AddNavigatorMetaData<ServiceUsageEntity, UserEntity>("User", "ServiceUsages", (a, b) => a._user = b, a => a._user, (a, b) => a.User = b, CloudDAL.Adapter54.RelationClasses.StaticServiceUsageRelations.UserEntityUsingUserIdStatic, () => new ServiceUsageRelations().UserEntityUsingUserId, null, new int[] { (int)ServiceUsageFieldIndex.UserId }, null, true, 101);
+				AddNavigatorMetaData<ServiceUsageEntity, UserEntity>("User", "ServiceUsages", (a, b) => a._user = b, a => a._user, (a, b) => a.User = b, CloudDAL.Adapter54.RelationClasses.StaticServiceUsageRelations.UserEntityUsingUserIdStatic, () => new ServiceUsageRelations().UserEntityUsingUserId, null, new int[] { (int)ServiceUsageFieldIndex.UserId }, null, true, (int)CloudDAL.Adapter54.EntityType.UserEntity);
 			}
 		}
 

@@ -28,7 +28,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 			{
 				// The value 86 is this entity's type index; it must stay unique across the
 				// generated entities and match the factory.
-				SetEntityCoreInfo("SettingEntity", InheritanceHierarchyType.None, false, 86, typeof(SettingEntity), typeof(SettingEntityFactory), false);
+				SetEntityCoreInfo("SettingEntity", InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.SettingEntity, typeof(SettingEntity), typeof(SettingEntityFactory), false);
 			}
 		}
 

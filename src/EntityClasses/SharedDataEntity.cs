@@ -40,11 +40,11 @@ namespace CloudDAL.Adapter54.EntityClasses
 			{
 				// The value 87 is this entity's type index and must stay unique among the
 				// generated entities.
-				SetEntityCoreInfo("SharedDataEntity", InheritanceHierarchyType.None, false, 87, typeof(SharedDataEntity), typeof(SharedDataEntityFactory), false);
+				SetEntityCoreInfo("SharedDataEntity", InheritanceHierarchyType.None, false, (int)CloudDAL.Adapter54.EntityType.SharedDataEntity, typeof(SharedDataEntity), typeof(SharedDataEntityFactory), false);
 				// Registers the User navigator with "SharedData" as the single opposite end on
 				// UserEntity, unlike ServiceUsage's "ServiceUsages"; this matches the unique
 				// constraint on UserId, so each user has at most one SharedData row.
-				AddNavigatorMetaData<SharedDataEntity, UserEntity>("User", "SharedData", (a, b) => a._user = b, a => a._user, (a, b) => a.User = b, CloudDAL.Adapter54.RelationClasses.StaticSharedDataRelations.UserEntityUsingUserIdStatic, () => new SharedDataRelations().UserEntityUsingUserId, null, new int[] { (int)SharedDataFieldIndex.UserId }, null, false, 101);
+				AddNavigatorMetaData<SharedDataEntity, UserEntity>("User", "SharedData", (a, b) => a._user = b, a => a._user, (a, b) => a.User = b, CloudDAL.Adapter54.RelationClasses.StaticSharedDataRelations.UserEntityUsingUserIdStatic, () => new SharedDataRelations().UserEntityUsingUserId, null, new int[] { (int)SharedDataFieldIndex.UserId }, null, false, (int)CloudDAL.Adapter54.EntityType.UserEntity);
 			}
 		}
 

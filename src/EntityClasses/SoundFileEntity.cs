@@ -79,14 +79,14 @@ namespace CloudDAL.Adapter54.EntityClasses
 				// array { 0 } is the position of the foreign-key field CustomerId, the first
 				// property declared below.
 				AddNavigatorMetaData<SoundFileEntity, CustomerEntity>("Customer", "",
-					(a, b) => a._customer = b, a => a._customer, (a, b) => a.Customer = b, CloudDAL.Adapter54.RelationClasses.StaticSoundFileRelations.CustomerEntityUsingCustomerIdStatic, ()=>new SoundFileRelations().CustomerEntityUsingCustomerId, null, new int[] { 0 }, null, true, (int)EntityType.CustomerEntity);
+					(a, b) => a._customer = b, a => a._customer, (a, b) => a.Customer = b, CloudDAL.Adapter54.RelationClasses.StaticSoundFileRelations.CustomerEntityUsingCustomerIdStatic, ()=>new SoundFileRelations().CustomerEntityUsingCustomerId, null, new int[] { (int)SoundFileFieldIndex.CustomerId }, null, true, (int)EntityType.CustomerEntity);
 				// "SoundFiles" names the collection navigator on SoundFilesTypeEntity, so that
 				// side can be kept in step. The array { 4 } points at SoundFilesTypeId, which sits
 				// at position 4 when counting the declared properties from zero (CustomerId 0,
 				// Description 1, Name 2, SoundFilesId 3, SoundFilesTypeId 4). If fields are added
 				// or reordered, this index must follow.
 				AddNavigatorMetaData<SoundFileEntity, SoundFilesTypeEntity>("SoundFilesType", "SoundFiles",
-					(a, b) => a._soundFilesType = b, a => a._soundFilesType, (a, b) => a.SoundFilesType = b, CloudDAL.Adapter54.RelationClasses.StaticSoundFileRelations.SoundFilesTypeEntityUsingSoundFilesTypeIdStatic, ()=>new SoundFileRelations().SoundFilesTypeEntityUsingSoundFilesTypeId, null, new int[] { 4 }, null, true, (int)EntityType.SoundFilesTypeEntity);
+					(a, b) => a._soundFilesType = b, a => a._soundFilesType, (a, b) => a.SoundFilesType = b, CloudDAL.Adapter54.RelationClasses.StaticSoundFileRelations.SoundFilesTypeEntityUsingSoundFilesTypeIdStatic, ()=>new SoundFileRelations().SoundFilesTypeEntityUsingSoundFilesTypeId, null, new int[] { (int)SoundFileFieldIndex.SoundFilesTypeId }, null, true, (int)EntityType.SoundFilesTypeEntity);
 			}
 		}
 		

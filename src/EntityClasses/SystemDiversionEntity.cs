@@ -68,7 +68,7 @@ namespace CloudDAL.Adapter54.EntityClasses
 				// fields requires updating it. SoundFilesId and MessageAccountId have no navigator
 				// registered here and must be joined by their raw values.
 				AddNavigatorMetaData<SystemDiversionEntity, SystemReasonEntity>("SystemReason", "SystemDiversions",
-					(a, b) => a._systemReason = b, a => a._systemReason, (a, b) => a.SystemReason = b, CloudDAL.Adapter54.RelationClasses.StaticSystemDiversionRelations.SystemReasonEntityUsingSystemReasonIdStatic, ()=>new SystemDiversionRelations().SystemReasonEntityUsingSystemReasonId, null, new int[] { 17 }, null, true, (int)EntityType.SystemReasonEntity);
+					(a, b) => a._systemReason = b, a => a._systemReason, (a, b) => a.SystemReason = b, CloudDAL.Adapter54.RelationClasses.StaticSystemDiversionRelations.SystemReasonEntityUsingSystemReasonIdStatic, ()=>new SystemDiversionRelations().SystemReasonEntityUsingSystemReasonId, null, new int[] { (int)SystemDiversionFieldIndex.SystemReasonId }, null, true, (int)EntityType.SystemReasonEntity);
 			}
 		}
 		
