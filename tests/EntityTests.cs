@@ -59,7 +59,7 @@ namespace CloudDAL.Adapter54.Tests
 		public void EveryTypedPropertyReadsAndWritesItsOwnField(EntityType entityType)
 		{
 			Type entityClass = Model.EntityClass(entityType);
-			foreach(PropertyInfo property in entityClass.GetProperties().Where(p => p.CanWrite && !(((IEntity2)Activator.CreateInstance(entityClass)).Fields[p.Name] is null)))
+			foreach(PropertyInfo property in Model.MappedProperties(entityClass))
 			{
 				IEntity2 entity = (IEntity2)Activator.CreateInstance(entityClass);
 				object value = Model.SampleValue(property.PropertyType, 1);

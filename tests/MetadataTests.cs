@@ -62,10 +62,10 @@ namespace CloudDAL.Adapter54.Tests
 		public void EveryUniqueConstraintFilterNamesItsFieldsWithTheirValues(EntityType entityType)
 		{
 			Type entityClass = Model.EntityClass(entityType);
+			PropertyInfo[] properties = Model.MappedProperties(entityClass);
 			foreach(MethodInfo method in entityClass.GetMethods().Where(m => m.Name.StartsWith("ConstructFilterForUC")))
 			{
 				IEntity2 entity = (IEntity2)Activator.CreateInstance(entityClass);
-				PropertyInfo[] properties = entityClass.GetProperties().Where(p => p.CanWrite && !(entity.Fields[p.Name] is null)).ToArray();
 				for(int i = 0; i < properties.Length; i++)
 				{
 					properties[i].SetValue(entity, Model.SampleValue(properties[i].PropertyType, i));

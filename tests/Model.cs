@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using CloudDAL.Adapter54;
 using CloudDAL.Adapter54.FactoryClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
@@ -32,6 +33,13 @@ namespace CloudDAL.Adapter54.Tests
 		public static string[] Describe(IEntityFields2 fields)
 		{
 			return Enumerable.Range(0, fields.Count).Select(i => fields[i].Name + ":" + fields[i].DataType).ToArray();
+		}
+
+		/// <summary>The writable properties of the entity class that map onto the field of their name.</summary>
+		public static PropertyInfo[] MappedProperties(Type entityClass)
+		{
+			IEntityFields2 fields = ((IEntity2)Activator.CreateInstance(entityClass)).Fields;
+			return entityClass.GetProperties().Where(p => p.CanWrite && !(fields[p.Name] is null)).ToArray();
 		}
 
 		/// <summary>A value of the property's type (or its underlying type), different for each seed.</summary>
