@@ -117,6 +117,8 @@ namespace CloudDAL.Adapter54.Tests
 			Assert.Equal("Customer", reverse.MappedFieldName);
 			Assert.Equal(relation.PkSideField.ContainingObjectName, reverse.PkSideField.ContainingObjectName);
 			Assert.Equal(RelationType.ManyToOne, ContactInfoEntity.Relations.ContactInfoTypeEntityUsingContactInfoTypeContactInfoTypeId.TypeOfRelation);
+			Assert.Equal(RelationType.ManyToOne, MessageLogEntity.Relations.MessageUserEntityUsingMessageUserId.TypeOfRelation);
+			Assert.Equal(RelationType.ManyToOne, MessageLogEntity.Relations.MessageAccountEntityUsingMessageAccountId.TypeOfRelation);
 		}
 
 		[Fact]
